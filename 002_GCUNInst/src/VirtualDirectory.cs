@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.DirectoryServices;
+namespace GCUNInst
+{
+    /// <summary>
+    /// In-memory copy of an IIS virtual directory's settings, loaded from and written back to the
+    /// metabase; defaults apply when the directory does not exist yet.
+    /// </summary>
+    public class VirtualDirectory
+    {
+        DirectoryEntry parent;
+        DirectoryEntry virdir;
+        string name = "";
+
+        private string anonymousUserPass = "";
+        public string AnonymousUserPass
+        {
+            get { return anonymousUserPass; }
+            set { anonymousUserPass = value; }
+        }
+
+        private string path = "";
+        public string Path
+        {
+            get { return path; }
+            // Setting a path creates the folder on disk when it is missing, including while
+            // loading an existing directory.
+            set
+            {
+                path = value;
+                if (!System.IO.Directory.Exists(path))
+                {
+                    System.IO.Directory.CreateDirectory(path);
+                }
+            }
+        }
+
+        private string defaultDoc = "";
+        public string DefaltDoc
+        {
+            get { return defaultDoc; }
+            set { defaultDoc = value; }
+        }
+
+        private bool accessRead = true;
+        public bool AccessRead
+        {
+            get { return accessRead; }
+            set { accessRead = value; }
+        }
+
+        private bool accessExecute = false;
+        public bool AccessExecute
+        {
+            get { return accessExecute; }
+            set { accessExecute = value; }
+        }
+
+        private bool accessWrite = false;
+        public bool AccessWrite
+        {
+            get { return accessWrite; }
+            set { accessWrite = value; }
+        }
+
+        private bool authBasic = false;
+        public bool AuthBasic
+        {
+            get { return authBasic; }
+            set { authBasic = value; }
+        }
+
+        private bool authNTLM = true;
+        public bool AuthNTLM
+        {
+            get { return authNTLM; }
+            set { authNTLM = value; }
+        }
+
+        private bool contentIndexed = false;
+        public bool ContentIndexed
+        {
+            get { return contentIndexed; }
+            set { contentIndexed = value; }
+        }
+
+        private bool enableDefaultDoc = false;
+        public bool EnableDefaultDoc
+        {
+            get { return enableDefaultDoc; }
+            set { enableDefaultDoc = value; }
+        }
+
+        private bool enableDirBrowsing = false;
+        public bool EnableDirBrowsing
+        {
+            get { return enableDirBrowsing; }
+            set { enableDirBrowsing = value; }
+        }
+
+        private bool accessSSL = false;
+        public bool AccessSSL
+        {
+            get { return accessSSL; }
+            set { accessSSL = value; }
+        }
+
+        private bool accessScript = true;
+        public bool AccessScript
+        {
+            get { return accessScript; }
+            set { accessScript = value; }
+        }
+
+
+        /// <summary>
+        /// Initializes the properties of an exisitng virtual directory.
+        /// </summary>
+        /// <param name="VirDirName">The name for displaying in IIS</param>
+        public VirtualDirectory(string VirDirName)
+        {
+            Init("IIS://localhost/W3SVC/1/Root/" + VirDirName);
+        }
+
+        public VirtualDirectory(string IISpathToVirDirParent, string VirDirName)
+        {
+            // Slashes are trimmed from the parent path so exactly one separator joins it to the
+            // name.
+            Init(IISpathToVirDirParent.Trim('/') + "/" + VirDirName);
+        }
+
+        public VirtualDirectory(DirectoryEntry VirDir)
+        {
+            Init(VirDir);
+        }
+
+        private void Init(DirectoryEntry VirDir)
+        {
+            virdir = VirDir;
+            parent = VirDir.Parent;
+            name = VirDir.Name;
+        }
+
+        private void Init(string IISpathToVirDir)
+        {
+            string path = IISpathToVirDir.Replace("/LM/", "IIS://localhost/");
+            string IISpath = path.TrimEnd('/');
+            string[] tmp;
+
+            try
+            {
+                // The result is ignored; a missing directory is detected when the property reads
+                // below throw.
+                DirectoryEntry.Exists(IISpath); 
+                Init(new DirectoryEntry(IISpath));
+                AnonymousUserPass = virdir.Properties["AnonymousUserPass"][0].ToString();
+                Path = virdir.Properties["Path"][0].ToString();
+       
+                DefaltDoc = virdir.Properties["DefaultDoc"][0].ToString();
+                AccessRead = (bool)virdir.Properties["AccessRead"][0];
+                AccessExecute = (bool)virdir.Properties["AccessExecute"][0];
+                AccessWrite = (bool)virdir.Properties["AccessWrite"][0];
+                AuthBasic = (bool)virdir.Properties["AuthBasic"][0];
+                AuthNTLM = (bool)virdir.Properties["AuthNTLM"][0];
+                ContentIndexed = (bool)virdir.Properties["ContentIndexed"][0];
+                EnableDefaultDoc = (bool)virdir.Properties["EnableDefaultDoc"][0];
+                EnableDirBrowsing = (bool)virdir.Properties["EnableDirBrowsing"][0];
+                AccessSSL = (bool)virdir.Properties["AccessSSL"][0];
+                AccessScript = (bool)virdir.Properties["AccessScript"][0];
+            }
+            catch(Exception )
+
+            {
+                // On any load failure the name and parent come from the path text, so Delete and
+                // CommitChanges still work; properties keep values read so far or defaults.
+                tmp = IISpath.Split('/');
+                name = tmp.GetValue(tmp.GetUpperBound(0)).ToString();
+                // The parent is everything before the last slash, e.g. ".../Root/GroupCalendar"
+                // gives ".../Root".
+                parent = new DirectoryEntry(IISpath.Substring(0, IISpath.LastIndexOf("/")));
+            }
+        }
+        public void Delete()
+        {
+            // Find throws when no such directory exists under the parent.
+            parent.Children.Remove(parent.Children.Find(name, "IIsWebVirtualDir"));
+            parent.CommitChanges();
+        }
+        public void CommitChanges()
+        {
+            CommitChanges(false);
+        }
+        /// <summary>
+        /// Passing true discards the loaded entry and creates a new one under the parent.
+        /// </summary>
+        public void CommitChanges(bool resetVirDir)
+        {
+            if (resetVirDir)
+            {
+                virdir = null;
+            }
+            if (virdir == null)
+            {
+                virdir = parent.Children.Add(name, "IIsWebVirtualDir");
+                // A new directory is made an application and committed before its properties are
+                // set.
+                virdir.Invoke("AppCreate", new object[] { true });
+                virdir.CommitChanges();
+            }
+            else
+            {
+                // The anonymous password is written back only for an existing directory.
+                virdir.Properties["AnonymousUserPass"][0] = AnonymousUserPass;
+            }
+            virdir.Properties["Path"][0] = Path;
+        
+            virdir.Properties["DefaultDoc"][0] = DefaltDoc;
+
+            virdir.Properties["AccessRead"][0] = AccessRead;
+            virdir.Properties["AccessExecute"][0] = AccessExecute;
+            virdir.Properties["AccessWrite"][0] = AccessWrite;
+            virdir.Properties["AuthBasic"][0] = AuthBasic;
+            virdir.Properties["AuthNTLM"][0] = AuthNTLM;
+            virdir.Properties["ContentIndexed"][0] = ContentIndexed;
+            virdir.Properties["EnableDefaultDoc"][0] = EnableDefaultDoc;
+            virdir.Properties["EnableDirBrowsing"][0] = EnableDirBrowsing;
+            virdir.Properties["AccessSSL"][0] = AccessSSL;
+            virdir.Properties["AccessScript"][0] = AccessScript;
+            virdir.CommitChanges();
+            parent.CommitChanges();
+            // Both entries are closed, so this object cannot be committed again.
+            virdir.Close();
+            parent.Close();
+        }
+
+
+    }
+}

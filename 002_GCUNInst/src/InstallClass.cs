@@ -7,6 +7,7 @@ using System.DirectoryServices;
 using System.Text;
 using Microsoft.Win32;
 using IISOle;
+using DorteRex;
 
 namespace GCUNInst
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.DirectoryServices;
-namespace GCUNInst
+namespace DorteRex
 {
     /// <summary>
     /// In-memory copy of an IIS virtual directory's settings, loaded from and written back to the

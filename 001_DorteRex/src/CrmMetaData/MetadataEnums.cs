@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace GCUNInst.CrmMetaData
+namespace DorteRex.CrmMetaData
 {
     /// <summary>
     /// Enum names and values match the CRM 2006 metadata schema for XML serialization; renaming a

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace GCUNInst.CrmSdk
+namespace DorteRex.CrmSdk
 {
     /// <summary>
     /// Enum names map to the CRM 2006 core type schema; as flags, each right is one bit, e.g. Read
@@ -382,6 +382,108 @@ namespace GCUNInst.CrmSdk
 
     [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
     public enum New_NationState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum New_CCESalesICState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum New_ChildState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum New_FulfillmentState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum New_LedgerPaymentState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum New_cce_event_lecturerState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum New_cce_events_participantsState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum New_cceeventstrainingmaterialState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum OrderCloseState
+    {
+        Open = 0,
+        Completed = 1,
+        Canceled = 2,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/CoreTypes")]
+    public enum PrivilegeDepth
+    {
+        Basic = 0,
+        Local = 1,
+        Deep = 2,
+        Global = 3,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum ProductState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum RelationshipRoleState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum TaskState
+    {
+        Open = 0,
+        Completed = 1,
+        Canceled = 2,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum UserQueryState
+    {
+        Active = 0,
+        Inactive = 1,
+    }
+
+    [XmlType(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public enum WFProcessState
     {
         Active = 0,
         Inactive = 1,

@@ -951,5 +951,41 @@ namespace DorteRex.CrmSdk {
     /// </summary>
     public System.Guid EntityId;
   }
-   
+
+  /// <summary>
+  /// Base of the create targets. Each one must be listed here, or the serializer rejects it.
+  /// </summary>
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace=
+  "http://schemas.microsoft.com/crm/2006/WebServices")] 
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateSite))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateSavedQuery))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateActivityMimeAttachment))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateCampaignActivity))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateNew_CCEProject))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateEquipment))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateContractDetail))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateProduct))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateRelationshipRole))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateUserQuery))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateCustomerAddress))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateKbArticleTemplate))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateCompetitor))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateService))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateContact))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateQuoteDetail))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateNew_frh_entity3))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateNew_frh_entity2))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateCalendar))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateAnnotation))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateQuoteClose))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateOpportunityProduct))]
+  [System.Xml.Serialization.XmlIncludeAttribute(typeof(TargetCreateNew_licencekeys))]
+  public abstract class TargetCreate {
+  }
+
+  /// <remarks/> 
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace=
+  "http://schemas.microsoft.com/crm/2006/WebServices")] 
+  public abstract class QueryBase {
+  }
 }

@@ -1169,6 +1169,22 @@ namespace DorteRex.CrmSdk {
         
         public string websiteurl;
     }
+
+    /// <summary>
+    /// Date and time wrapper. The value travels as text, for example "2024-03-01T09:30:00".
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class CrmDateTime {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool IsNull;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IsNullSpecified;
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value;
+    }
 }
 
 #pragma warning restore 1591

@@ -330,4 +330,474 @@ namespace DorteRex.CrmSdk {
         
         public System.Guid EntityId;
     }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveAccount : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveActivityMimeAttachment : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveActivityPointer : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveAnnotation : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveAppointment : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveBulkOperationLog : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveBusinessUnit : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveCalendar : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveCampaign : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveCampaignResponse : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveCompetitor : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveContact : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveContract : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveContractTemplate : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveCustomerAddress : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveCustomerOpportunityRole : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveDiscount : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveDisplayString : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveDynamic : TargetRetrieve {
+        
+        public string EntityName;
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveEquipment : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveFax : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveIncident : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveIncidentResolution : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveInvoiceDetail : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveKbArticle : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveKbArticleComment : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveKbArticleTemplate : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveLead : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveMonthlyFiscalCalendar : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_CCEEventAccountMaster : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_CCELecturerRates : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_CCESalesIC : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_Child : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_EmploymentType : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_Fulfillment : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_LedgerPayment : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_Nation : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_Test : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_cce_evaluation : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_cce_event_venue : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_cce_events : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_cce_events_participants : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_cce_gst : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_cceeventstrainingmaterial : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_frh_entity : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_frh_entity2 : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_licencekeys : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveNew_visaProduct : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveOpportunity : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveOpportunityProduct : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveOrderClose : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveOrganization : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrievePluginType : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveProduct : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveQuarterlyFiscalCalendar : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveQueue : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveQueueItem : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveRelationshipRole : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveRelationshipRoleMap : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveResource : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveResourceGroup : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveResourceSpec : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveSalesLiterature : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveSalesLiteratureItem : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveSavedQuery : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveSemiAnnualFiscalCalendar : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveService : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveServiceAppointment : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveSubject : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveSystemUser : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveTask : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveTeam : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveTemplate : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveTerritory : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveUoM : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveUoMSchedule : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveUserQuery : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetRetrieveWFProcess : TargetRetrieve {
+        
+        public System.Guid EntityId;
+    }
 }

@@ -862,4 +862,294 @@ namespace DorteRex.CrmSdk
         {
         }
     }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateAnnotation : TargetUpdate
+    {
+        public annotation Annotation;
+
+        public TargetUpdateAnnotation()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateBusinessUnitNewsArticle : TargetUpdate
+    {
+        public businessunitnewsarticle BusinessUnitNewsArticle;
+
+        public TargetUpdateBusinessUnitNewsArticle()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateContract : TargetUpdate
+    {
+        public contract Contract;
+
+        public TargetUpdateContract()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateContractTemplate : TargetUpdate
+    {
+        public contracttemplate ContractTemplate;
+
+        public TargetUpdateContractTemplate()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateDynamic : TargetUpdate
+    {
+        public DynamicEntity Entity;
+
+        public TargetUpdateDynamic()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateFax : TargetUpdate
+    {
+        public fax Fax;
+
+        public TargetUpdateFax()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateIncident : TargetUpdate
+    {
+        public incident Incident;
+
+        public TargetUpdateIncident()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateIncidentResolution : TargetUpdate
+    {
+        public incidentresolution IncidentResolution;
+
+        public TargetUpdateIncidentResolution()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateInvoiceDetail : TargetUpdate
+    {
+        public invoicedetail InvoiceDetail;
+
+        public TargetUpdateInvoiceDetail()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateKbArticleComment : TargetUpdate
+    {
+        public kbarticlecomment KbArticleComment;
+
+        public TargetUpdateKbArticleComment()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateLead : TargetUpdate
+    {
+        public lead Lead;
+
+        public TargetUpdateLead()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateLetter : TargetUpdate
+    {
+        public letter Letter;
+
+        public TargetUpdateLetter()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateNew_CCESalesIC : TargetUpdate
+    {
+        public new_ccesalesic New_CCESalesIC;
+
+        public TargetUpdateNew_CCESalesIC()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateNew_Child : TargetUpdate
+    {
+        public new_child New_Child;
+
+        public TargetUpdateNew_Child()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateNew_cce_evaluation : TargetUpdate
+    {
+        public new_cce_evaluation New_cce_evaluation;
+
+        public TargetUpdateNew_cce_evaluation()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateNew_cce_events : TargetUpdate
+    {
+        public new_cce_events New_cce_events;
+
+        public TargetUpdateNew_cce_events()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateNew_cceeventstrainingmaterial : TargetUpdate
+    {
+        public new_cceeventstrainingmaterial New_cceeventstrainingmaterial;
+
+        public TargetUpdateNew_cceeventstrainingmaterial()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateNew_frh_entity : TargetUpdate
+    {
+        public new_frh_entity New_frh_entity;
+
+        public TargetUpdateNew_frh_entity()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateOpportunity : TargetUpdate
+    {
+        public opportunity Opportunity;
+
+        public TargetUpdateOpportunity()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateOrderClose : TargetUpdate
+    {
+        public orderclose OrderClose;
+
+        public TargetUpdateOrderClose()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdatePriceLevel : TargetUpdate
+    {
+        public pricelevel PriceLevel;
+
+        public TargetUpdatePriceLevel()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateProduct : TargetUpdate
+    {
+        public product Product;
+
+        public TargetUpdateProduct()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateProductPriceLevel : TargetUpdate
+    {
+        public productpricelevel ProductPriceLevel;
+
+        public TargetUpdateProductPriceLevel()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateQueue : TargetUpdate
+    {
+        public queue Queue;
+
+        public TargetUpdateQueue()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateRelationshipRole : TargetUpdate
+    {
+        public relationshiprole RelationshipRole;
+
+        public TargetUpdateRelationshipRole()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateRelationshipRoleMap : TargetUpdate
+    {
+        public relationshiprolemap RelationshipRoleMap;
+
+        public TargetUpdateRelationshipRoleMap()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateServiceAppointment : TargetUpdate
+    {
+        public serviceappointment ServiceAppointment;
+
+        public TargetUpdateServiceAppointment()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateSystemUser : TargetUpdate
+    {
+        public systemuser SystemUser;
+
+        public TargetUpdateSystemUser()
+        {
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class TargetUpdateUoMSchedule : TargetUpdate
+    {
+        public uomschedule UoMSchedule;
+
+        public TargetUpdateUoMSchedule()
+        {
+        }
+    }
 }

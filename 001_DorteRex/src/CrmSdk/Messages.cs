@@ -55,7 +55,7 @@ namespace DorteRex.CrmSdk {
         public string[] Attributes;
     }
     
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/CoreTypes")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
     public class RolePrivilege {
         
         public PrivilegeDepth Depth;

@@ -117,12 +117,9 @@ namespace DorteRex
 					if(ls_port != "80" && ls_port != "2525")
 					{
 						ls_servername = ls_port.Split('|')[0].ToString();
-						if (ls_port.Split('|').ToString().Length > 0)
+						// setUserCredentials reads the user, password and domain fields 1 to 3.
+						if (ls_port.Split('|').Length > 3)
 						{ 
-							// This needs at least four '|' fields, otherwise
-							// IndexOutOfRangeException escapes the constructor. The check on the
-							// line above is always true, because it tests the length of the type
-							// name of an array.
 							setUserCredentials(ls_port.Split('|')[1].ToString(),ls_port.Split('|')[2].ToString(),ls_port.Split('|')[3].ToString());
 						}
 						f_debug("communicatetomscrm SPLIT");
@@ -891,16 +888,13 @@ namespace DorteRex
 			dsactivities.ReadXml(sr, XmlReadMode.IgnoreSchema);
 			DataSet dsusers = new DataSet();
 			DataTable dtusers  = new DataTable("result");
+			dtusers.Columns.Add("systemuserid",typeof(string));
+			dsusers.Tables.Add(dtusers);
 			
 			foreach (DataRow row in dsactivities.Tables[0].Rows )
 			{
 				vidActivity = Iservice.Fetch(row["fetchxml"].ToString());
 				vidActivity = "<resultset" + vidActivity.Remove(0,vidActivity.IndexOf(">"));
-				// The column and table are added on each pass. A second matching row throws,
-				// because the column or table already exists. With no matching row, dsusers has no
-				// tables and Tables[0] below throws.
-				dtusers.Columns.Add("systemuserid",typeof(string));
-				dsusers.Tables.Add(dtusers);
 				sr = new StringReader(vidActivity);
 				dsusers.ReadXml(sr, XmlReadMode.IgnoreSchema);
 			}
@@ -1545,13 +1539,23 @@ namespace DorteRex
 				{
 					xml += "		<condition attribute='activitytypecode' operator='in'>	" + vhlp +"</condition>";
 				}
-				// The state filter is added only when activitystates holds exactly one entry.
-				// Whichever single state was chosen, the filter is statecode 0 or 3. With two or
-				// three states, no state filter is added at all. activitystates must have been set
-				// through f_SetActivityStates first, or this line throws NullReferenceException.
-				if (activitystates.GetUpperBound(0) == 0)
+				// The state filter holds the chosen states: open is statecode 0 or 3, closed 1,
+				// canceled 2. It is left out when all three or none are chosen. activitystates
+				// must have been set through f_SetActivityStates first, or this line throws
+				// NullReferenceException.
+				if (activitystates.Length > 0 && activitystates.Length < 3)
 				{
-					xml += " <condition attribute='statecode' operator='in'><value>0</value><value>3</value></condition>";
+					string states = "";
+					foreach (string state in activitystates)
+					{
+						if (state == "open")
+							states += "<value>0</value><value>3</value>";
+						else if (state == "closed")
+							states += "<value>1</value>";
+						else if (state == "canceled")
+							states += "<value>2</value>";
+					}
+					xml += " <condition attribute='statecode' operator='in'>" + states + "</condition>";
 				}
 			xml += "		</filter>";
 			xml += "	</entity>";
@@ -1560,10 +1564,8 @@ namespace DorteRex
 			string vidActivity = null;
 			vidActivity = Iservice.Fetch(xml);
 
-			// The replace order matters: "resultset" must be replaced before "result", or it would
-			// come out as "activityset". Both calls also rewrite any data text that contains those
-			// words.
-			vidActivity = vidActivity.Replace("resultset","activities").Replace("result","activity");
+			// Only the element tags are renamed, so data text holding these words stays as it is.
+			vidActivity = vidActivity.Replace("<resultset","<activities").Replace("</resultset>","</activities>").Replace("<result>","<activity>").Replace("</result>","</activity>");
 			f_debug("f_activity_Retrieveallactivitiesperdate result: \r\n" + vidActivity);
 			return vidActivity;
 			}
@@ -1655,8 +1657,8 @@ namespace DorteRex
 			selxml += "		<attribute name='addressused'/>";
 			selxml += "		<filter type='and'>";
 			// as_activityid is inserted as raw FetchXML, so callers must pass ready <value>
-			// elements. A stray apostrophe follows the inserted text.
-			selxml += "			<condition attribute='activityid' operator='in' >" + as_activityid + "'</condition>";
+			// elements.
+			selxml += "			<condition attribute='activityid' operator='in' >" + as_activityid + "</condition>";
 			selxml += "			<condition attribute='participationtypemask' operator='in'><value>5</value><value>6</value><value>7</value><value>8</value></condition>";
 			selxml += "		</filter>";
 			selxml += "	</entity>";
@@ -1675,7 +1677,7 @@ namespace DorteRex
 			selxml += "		<attribute name='activityid'/>";
 			selxml += "		<attribute name='isalldayevent'/>";
 			selxml += "		<filter type='and'>";
-			selxml += "			<condition attribute='activityid' operator='in' >" + as_activityid + "'</condition>";
+			selxml += "			<condition attribute='activityid' operator='in' >" + as_activityid + "</condition>";
 			selxml += "		</filter>";
 			selxml += "	</entity>";
 			selxml += "</fetch>";
@@ -1706,7 +1708,7 @@ namespace DorteRex
 			selxml += "			<attribute name='serviceid'/>";
 			selxml += "		</link-entity>";
 			selxml += "		<filter type='and'>";
-			selxml += "			<condition attribute='activityid' operator='in' >" + as_activityid + "'</condition>";
+			selxml += "			<condition attribute='activityid' operator='in' >" + as_activityid + "</condition>";
 			selxml += "			<condition attribute='participationtypemask' operator='in'><value>10</value><value>11</value></condition>";
 			selxml += "		</filter>";
 			selxml += "	</entity>";
@@ -1797,12 +1799,10 @@ namespace DorteRex
 		}
 
 		/// <summary>
-		/// Logs once to listeners and once by way of the overload, which logs to listeners again.
-		/// Each message therefore reaches OnLog twice.
+		/// Logs to listeners and to the file by way of the overload.
 		/// </summary>
 		private void f_debug(string as_text)
 		{
-			DoLog(as_text);
 			f_debug(as_text, false);
 		}
 

@@ -40,6 +40,7 @@ namespace Tests
 					continue;
 				form.Invoke((MethodInvoker)delegate {
 					Titles += form.Text + ";";
+					Answered++;
 					if (choose != null)
 						choose(form);
 					if (form.AcceptButton != null)
@@ -47,7 +48,6 @@ namespace Tests
 					else
 						form.Close();
 				});
-				Answered++;
 				Thread.Sleep(200);
 			}
 		}

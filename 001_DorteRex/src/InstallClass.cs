@@ -172,7 +172,7 @@ namespace DorteRex
 					f_debug("Upgrade install BackupCopy assemblyPath" + strAssemblyPath);
 					strServername = RegistryController.ReadRegistryKeyLM("MSCRMServer", lsRegRoot);
 					f_debug("Upgrade install BackupCopy strServername " + strServername);
-					gcHttps = RegistryController.ReadRegistryKeyLM("httpsconnection", lsRegRoot);
+					gcHttps = RegistryController.ReadRegistryKeyLM("https", lsRegRoot);
 					f_debug("Upgrade install BackupCopy gcHttps " + gcHttps);
 					isMajorUpgrade = "Yes";
 					File.Copy(strAssemblyPath  + "web.config.backup",strAssemblyPath  + "web.config",true);
@@ -198,7 +198,7 @@ namespace DorteRex
 						f_debug("Upgrade install strServername " + strServername);
                         strAssemblyPath = RegistryController.ReadRegistryKeyLM("path", lsSubKey) +"\\";
 						f_debug("Upgrade install " + strAssemblyPath);
-                        gcHttps = RegistryController.ReadRegistryKeyLM("httpsconnection", lsSubKey);
+                        gcHttps = RegistryController.ReadRegistryKeyLM("https", lsSubKey);
 						f_debug("Upgrade install gcHttps " + gcHttps);
 					}
 				}

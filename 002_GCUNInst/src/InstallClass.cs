@@ -138,7 +138,7 @@ namespace GCUNInst
 
 
                             Mssqlserver = ARegKey.GetValue("MSCRMServer").ToString();
-                            httpsnutzen = ARegKey.GetValue("HTTPS").ToString();
+                            httpsnutzen = ARegKey.GetValue("https").ToString();
                         }
 
                     }
@@ -331,6 +331,9 @@ namespace GCUNInst
 
                 // Lowercases and strips the bin part, giving the web root such as "c:\app".
                 p_path = p_path.ToLower().Replace("\\bin\\gcuninst.dll","");
+                // Where dropping "file:///" leaves a relative path (no drive letter), it is taken from
+                // the working directory, so that file deletion finds it too.
+                p_path = Path.GetFullPath(p_path);
 
 
                 is_debugfile = p_path + "\\install.log";

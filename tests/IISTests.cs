@@ -79,7 +79,7 @@ namespace Tests
 		public void VirtualDirectorySettingsLoadCreateAndDelete()
 		{
 			string existing = TempFolder(), created = TempFolder();
-			string file = Metabase.Write(string.Format(Site, existing));
+			string file = Metabase.Write("<AnonymousUserPass>inherited</AnonymousUserPass>" + string.Format(Site, existing));
 			var loaded = new VirtualDirectory("IIS://localhost/W3SVC/1/Root/", "Existing");
 			Assert.Equal(existing, loaded.Path);
 			Assert.True(Directory.Exists(existing));
@@ -97,6 +97,10 @@ namespace Tests
 			Assert.Equal("true", key["AccessWrite"].InnerText);
 			Assert.Equal("true", key["AuthNTLM"].InnerText);
 			Assert.Equal("0", key["AppIsolated"].InnerText);
+			var reloaded = new VirtualDirectory("IIS://localhost/W3SVC/1/Root", "Fresh");
+			Assert.Equal(created, reloaded.Path);
+			Assert.True(reloaded.AccessWrite);
+			Assert.Equal("inherited", reloaded.AnonymousUserPass);
 
 			new VirtualDirectory("IIS://localhost/W3SVC/1/Root", "Fresh").Delete();
 			Assert.Null(Metabase.Key(file, "W3SVC/1/Root/Fresh"));

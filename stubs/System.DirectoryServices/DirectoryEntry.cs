@@ -8,8 +8,10 @@
 // key W3SVC. Names compare without case, as in IIS. Each other child element of a key is one value
 // of the property it is named after: text for a string, type="bool" or type="int" for those
 // types, and extension and mimetype attributes for a MimeMap entry (an IISOle.MimeMapClass).
-// Reading a property that a key does not hold throws a COMException "HRESULT 0x80005006"; setting
-// it creates it. Property changes are kept in the entry until CommitChanges writes them.
+// A property that a key does not hold is read from the nearest key above that holds it, as IIS's
+// metabase inheritance does; only where none does, reading it throws a COMException
+// "HRESULT 0x80005006". Setting a property writes it to the entry's own key. Property changes are
+// kept in the entry until CommitChanges writes them.
 using System.Collections;
 using System.IO;
 using System.Runtime.InteropServices;

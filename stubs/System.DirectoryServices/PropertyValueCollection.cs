@@ -16,25 +16,29 @@ namespace System.DirectoryServices
 		internal PropertyValueCollection(string name, XmlElement key)
 		{
 			this.name = name;
-			foreach (XmlNode node in key.ChildNodes)
+			// A key that lacks the property inherits the values of the nearest key above that holds it.
+			for (XmlElement holder = key; holder != null && !held; holder = holder.ParentNode as XmlElement)
 			{
-				XmlElement value = node as XmlElement;
-				if (value == null || value.Name == "key" || string.Compare(value.Name, name, true) != 0)
-					continue;
-				held = true;
-				if (value.HasAttribute("extension"))
+				foreach (XmlNode node in holder.ChildNodes)
 				{
-					IISOle.MimeMapClass mime = new IISOle.MimeMapClass();
-					mime.Extension = value.GetAttribute("extension");
-					mime.MimeType = value.GetAttribute("mimetype");
-					list.Add(mime);
+					XmlElement value = node as XmlElement;
+					if (value == null || value.Name == "key" || string.Compare(value.Name, name, true) != 0)
+						continue;
+					held = true;
+					if (value.HasAttribute("extension"))
+					{
+						IISOle.MimeMapClass mime = new IISOle.MimeMapClass();
+						mime.Extension = value.GetAttribute("extension");
+						mime.MimeType = value.GetAttribute("mimetype");
+						list.Add(mime);
+					}
+					else if (value.GetAttribute("type") == "bool")
+						list.Add(bool.Parse(value.InnerText));
+					else if (value.GetAttribute("type") == "int")
+						list.Add(int.Parse(value.InnerText));
+					else
+						list.Add(value.InnerText);
 				}
-				else if (value.GetAttribute("type") == "bool")
-					list.Add(bool.Parse(value.InnerText));
-				else if (value.GetAttribute("type") == "int")
-					list.Add(int.Parse(value.InnerText));
-				else
-					list.Add(value.InnerText);
 			}
 		}
 

@@ -82,6 +82,7 @@ namespace Tests
 			string file = Metabase.Write("<AnonymousUserPass>inherited</AnonymousUserPass>" + string.Format(Site, existing));
 			var loaded = new VirtualDirectory("IIS://localhost/W3SVC/1/Root/", "Existing");
 			Assert.Equal(existing, loaded.Path);
+			Assert.Equal(existing, new VirtualDirectory("/LM/W3SVC/1/Root", "Existing").Path);
 			Assert.True(Directory.Exists(existing));
 			Assert.Equal("secret", loaded.AnonymousUserPass);
 			Assert.Equal("start.aspx", loaded.DefaltDoc);
@@ -102,9 +103,26 @@ namespace Tests
 			Assert.True(reloaded.AccessWrite);
 			Assert.Equal("inherited", reloaded.AnonymousUserPass);
 
+			var other = new VirtualDirectory("IIS://localhost/W3SVC/1/Root", "Other");
+			other.Path = created;
+			other.CommitChanges();
+			Assert.Equal(created, Metabase.Key(file, "W3SVC/1/Root/Other")["Path"].InnerText);
+
 			new VirtualDirectory("IIS://localhost/W3SVC/1/Root", "Fresh").Delete();
 			Assert.Null(Metabase.Key(file, "W3SVC/1/Root/Fresh"));
 			Assert.NotNull(Metabase.Key(file, "W3SVC/1/Root/Existing"));
+		}
+
+		[Fact]
+		public void AnUnsetPropertyLeavesTheOtherSettingsLoadedAndCommitted()
+		{
+			string file = Metabase.Write(string.Format(Site, "/tmp").Replace("<AnonymousUserPass>secret</AnonymousUserPass>", ""));
+			var loaded = new VirtualDirectory("IIS://localhost/W3SVC/1/Root", "Existing");
+			Assert.True(loaded.AccessExecute && loaded.AuthBasic && loaded.AccessSSL);
+			loaded.CommitChanges();
+			XmlElement key = Metabase.Key(file, "W3SVC/1/Root/Existing");
+			Assert.Equal("true", key["AccessExecute"].InnerText);
+			Assert.Equal("false", key["AuthNTLM"].InnerText);
 		}
 
 		[Fact]

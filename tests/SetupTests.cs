@@ -171,11 +171,21 @@ namespace Tests
 			File.Delete(Path.Combine(folder, "web.config"));
 			using (var dialogs = ChooseGerman())
 			{
-				Assert.Equal("true", new InstallClass().Install("localhost:" + crm.Port, folder + "/", "3", "1", "false", "false", regRoot, backupRoot));
+				Assert.Equal("false", new InstallClass().Install("localhost:" + crm.Port, folder + "/", "3", "1", "false", "false", regRoot, backupRoot));
 				Assert.Equal(0, dialogs.Answered);
 			}
 			Assert.Contains("Could not find Web.config of GroupCalendar", File.ReadAllText(Path.Combine(folder, "install.log")));
 			Assert.Null(Metabase.Key(metabase, "W3SVC/2/Root/GroupCalendar"));
+		}
+
+		[Fact]
+		public void InstallCreatesTheDirectoriesWhereTheCrmWebConfigHasNoIsvIntegrationEntry()
+		{
+			File.WriteAllText(Path.Combine(crmWeb, "web.config"), "<configuration><appSettings/></configuration>");
+			using (ChooseGerman())
+				new InstallClass().Install("localhost:" + crm.Port, folder + "/", "1", "1", "false", "false", regRoot, backupRoot);
+			Assert.NotNull(Metabase.Key(metabase, "W3SVC/2/Root/GroupCalendar"));
+			Assert.NotNull(Metabase.Key(metabase, "W3SVC/2/Root/CommonLibrary"));
 		}
 
 		[Fact]

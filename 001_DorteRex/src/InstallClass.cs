@@ -139,6 +139,7 @@ namespace DorteRex
 					e=e.InnerException;
 					f_debug("Custom Installation failed "+e.Message);
 				}
+				return "false";
 			}
 			return "true";
 		}
@@ -455,7 +456,7 @@ namespace DorteRex
 						XmlDocument doc = new XmlDocument();
 						doc.Load(xmlreader);
 						XmlNodeList AppSetting  = doc.GetElementsByTagName("add");
-						bFound=false;
+						bool bIsvFound=false;
 						for (int i=0;i<AppSetting.Count;i++) 
 						{
 							foreach (XmlAttribute exattr in AppSetting[i].Attributes)
@@ -464,12 +465,12 @@ namespace DorteRex
 								// to "On"; any other value is left untouched.
 								if ( exattr.Name.Trim().ToLower()=="key" && exattr.InnerText.ToLower() =="isvintegration")
 								{
-									bFound=true;
+									bIsvFound=true;
 									break;
 								}
 								
 							}
-							if (bFound)
+							if (bIsvFound)
 							{
 								f_debug("found isvintegration entry");
 								XmlAttribute attr1 = AppSetting[i].Attributes["value"];

@@ -125,9 +125,9 @@ namespace DorteRex
 
         public VirtualDirectory(string IISpathToVirDirParent, string VirDirName)
         {
-            // Slashes are trimmed from the parent path so exactly one separator joins it to the
-            // name.
-            Init(IISpathToVirDirParent.Trim('/') + "/" + VirDirName);
+            // Trailing slashes are trimmed from the parent path so exactly one separator joins it
+            // to the name; a leading one stays, for a "/LM/..." metabase path.
+            Init(IISpathToVirDirParent.TrimEnd('/') + "/" + VirDirName);
         }
 
         public VirtualDirectory(DirectoryEntry VirDir)
@@ -150,24 +150,25 @@ namespace DorteRex
 
             try
             {
-                // The result is ignored; a missing directory is detected when the property reads
-                // below throw.
-                DirectoryEntry.Exists(IISpath); 
+                // A missing directory leaves virdir null, so that CommitChanges creates it.
+                if (!DirectoryEntry.Exists(IISpath))
+                    throw new ArgumentException("No virtual directory at " + IISpath);
                 Init(new DirectoryEntry(IISpath));
-                AnonymousUserPass = virdir.Properties["AnonymousUserPass"][0].ToString();
+                // An unset property keeps its default, and the others are still read.
+                AnonymousUserPass = ReadProperty("AnonymousUserPass", AnonymousUserPass).ToString();
                 Path = virdir.Properties["Path"][0].ToString();
        
-                DefaltDoc = virdir.Properties["DefaultDoc"][0].ToString();
-                AccessRead = (bool)virdir.Properties["AccessRead"][0];
-                AccessExecute = (bool)virdir.Properties["AccessExecute"][0];
-                AccessWrite = (bool)virdir.Properties["AccessWrite"][0];
-                AuthBasic = (bool)virdir.Properties["AuthBasic"][0];
-                AuthNTLM = (bool)virdir.Properties["AuthNTLM"][0];
-                ContentIndexed = (bool)virdir.Properties["ContentIndexed"][0];
-                EnableDefaultDoc = (bool)virdir.Properties["EnableDefaultDoc"][0];
-                EnableDirBrowsing = (bool)virdir.Properties["EnableDirBrowsing"][0];
-                AccessSSL = (bool)virdir.Properties["AccessSSL"][0];
-                AccessScript = (bool)virdir.Properties["AccessScript"][0];
+                DefaltDoc = ReadProperty("DefaultDoc", DefaltDoc).ToString();
+                AccessRead = (bool)ReadProperty("AccessRead", AccessRead);
+                AccessExecute = (bool)ReadProperty("AccessExecute", AccessExecute);
+                AccessWrite = (bool)ReadProperty("AccessWrite", AccessWrite);
+                AuthBasic = (bool)ReadProperty("AuthBasic", AuthBasic);
+                AuthNTLM = (bool)ReadProperty("AuthNTLM", AuthNTLM);
+                ContentIndexed = (bool)ReadProperty("ContentIndexed", ContentIndexed);
+                EnableDefaultDoc = (bool)ReadProperty("EnableDefaultDoc", EnableDefaultDoc);
+                EnableDirBrowsing = (bool)ReadProperty("EnableDirBrowsing", EnableDirBrowsing);
+                AccessSSL = (bool)ReadProperty("AccessSSL", AccessSSL);
+                AccessScript = (bool)ReadProperty("AccessScript", AccessScript);
             }
             catch(Exception )
 
@@ -181,11 +182,25 @@ namespace DorteRex
                 parent = new DirectoryEntry(IISpath.Substring(0, IISpath.LastIndexOf("/")));
             }
         }
+        private object ReadProperty(string propertyName, object current)
+        {
+            try
+            {
+                return virdir.Properties[propertyName][0];
+            }
+            catch (Exception)
+            {
+                return current;
+            }
+        }
         public void Delete()
         {
             // Find throws when no such directory exists under the parent.
             parent.Children.Remove(parent.Children.Find(name, "IIsWebVirtualDir"));
             parent.CommitChanges();
+            parent.Close();
+            if (virdir != null)
+                virdir.Close();
         }
         public void CommitChanges()
         {

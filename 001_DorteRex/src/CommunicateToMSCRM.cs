@@ -208,9 +208,9 @@ namespace DorteRex
 			if (https)
 			{
 				Iservice.Url = "https://" + ls_servername + "/mscrmservices/2006/crmservice.asmx";
-				// FullName is the assembly display name, not a file path, so this replace normally
-				// changes nothing. The certificate search then relies on the c:\ fallback.
-				String bindir = System.Reflection.Assembly.GetExecutingAssembly().FullName.ToLower();
+				// The assembly's file path, from its code base, which stays the original file where
+				// ASP.NET runs a shadow copy.
+				String bindir = new Uri(System.Reflection.Assembly.GetExecutingAssembly().CodeBase).LocalPath.ToLower();
 				bindir = bindir.Replace("\\bin\\groupcalendar.dll","");
 				string Cert = bindir + "\\" +"clientcert.cer";	
 				if (File.Exists(Cert) != true)
@@ -1250,7 +1250,7 @@ namespace DorteRex
 							attXML += "<result><systemuserid>{";
 							attXML += usernode.systemuserid.Value.ToString().ToUpper();
 							attXML += "}</systemuserid><fullname>";
-							attXML += usernode.fullname;
+							attXML += System.Security.SecurityElement.Escape(usernode.fullname);
 							attXML += "</fullname></result>";
 						}
 					}
@@ -1269,6 +1269,7 @@ namespace DorteRex
 					err += ex.Detail.InnerXml + System.Environment.NewLine;
 					err += ex.Detail.InnerText + System.Environment.NewLine;
 				}
+				f_debug("f_user_GetallUserswithReadActivityRights error: " + err);
 			}
 			return vxml;
 		}

@@ -56,7 +56,8 @@ namespace DorteRex
 		/// <param name="node">XMLNode to search in</param>
 		/// <returns>Value of the attribute</returns>
 		private string GetAttribute(string attrName, XmlNode node)
-		{	XmlNode att = node.Attributes.GetNamedItem(attrName);
+		{	if (node.Attributes==null) return null;
+			XmlNode att = node.Attributes.GetNamedItem(attrName);
 			if (att!=null) return att.Value;
 			return null;	
 		}
@@ -279,18 +280,19 @@ namespace DorteRex
 					Directory.CreateDirectory(ls_dir + "\\config");
 				}
 
-				//"everyone" is the name in the English version
-				//"jeder" is the name in the german version
+				//"NETWORK SERVICE", the account of the web application, is the name in the English version
+				//"NETZWERKDIENST" is the name in the german version
                 string cacls_edit_file = ls_dir + "\\CONFIG";
 				string logdir = ls_dir + "\\Logs";
 				try
                 {
 					// Process.Start does not wait, so the grants run alongside the later steps and
-					// their results are never checked.
-					System.Diagnostics.Process.Start("cacls.exe" , " \"" + cacls_edit_file + "\" /E  /G everyone:F ");
-					System.Diagnostics.Process.Start("cacls.exe" , " \"" + cacls_edit_file + "\" /E  /G jeder:F ");
-					System.Diagnostics.Process.Start("cacls.exe" , " \"" + logdir + "\" /E  /G everyone:F ");
-					System.Diagnostics.Process.Start("cacls.exe" , " \"" + logdir + "\" /E  /G jeder:F ");
+					// their results are never checked. Only the web application's account may change
+					// the files.
+					System.Diagnostics.Process.Start("cacls.exe" , " \"" + cacls_edit_file + "\" /E  /G \"NETWORK SERVICE\":C ");
+					System.Diagnostics.Process.Start("cacls.exe" , " \"" + cacls_edit_file + "\" /E  /G NETZWERKDIENST:C ");
+					System.Diagnostics.Process.Start("cacls.exe" , " \"" + logdir + "\" /E  /G \"NETWORK SERVICE\":C ");
+					System.Diagnostics.Process.Start("cacls.exe" , " \"" + logdir + "\" /E  /G NETZWERKDIENST:C ");
 				}
 				//Rights will not be changed.
                 catch
@@ -454,7 +456,14 @@ namespace DorteRex
 						// catch below reports that.
 						xmlreader.DtdProcessing = DtdProcessing.Prohibit;
 						XmlDocument doc = new XmlDocument();
-						doc.Load(xmlreader);
+						try
+						{
+							doc.Load(xmlreader);
+						}
+						finally
+						{
+							xmlreader.Close();
+						}
 						XmlNodeList AppSetting  = doc.GetElementsByTagName("add");
 						bool bIsvFound=false;
 						for (int i=0;i<AppSetting.Count;i++) 
@@ -484,8 +493,8 @@ namespace DorteRex
 							}
 							
 						}
-						// The reader holds the file open, so it is closed before Save writes the
-						// same path. The file is saved even when nothing changed.
+						// The reader is closed before Save writes the same path. The file is saved
+						// even when nothing changed.
 						xmlreader.Close();	
 						doc.Save(server_configpath);
 						f_debug("save webconfig for crm");

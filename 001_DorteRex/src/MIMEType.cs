@@ -18,9 +18,10 @@ namespace DorteRex
 		/// </summary>
 		public void SetMimeTypeProperty(string metabasePath, string newExtension, string newMimeType) 
 		{ 
+			DirectoryEntry entry = null;
 			try
 			{
-				DirectoryEntry entry = new DirectoryEntry(metabasePath); 
+				entry = new DirectoryEntry(metabasePath); 
 				PropertyValueCollection mimeMapCollection = entry.Properties["MimeMap"];
 				Object typeExists = null;
 				foreach (IISOle.IISMimeType typeItem in mimeMapCollection)
@@ -40,8 +41,8 @@ namespace DorteRex
 			catch(Exception exc)
 			{
 				// Errors only show a message and are not rethrown, so setup continues without the
-				// mapping.
-				if ("HRESULT 0x80005006" == exc.Message)
+				// mapping. The message holds the HRESULT among other text.
+				if (exc.Message.Contains("0x80005006"))
 				{
 					System.Windows.Forms.MessageBox.Show(" Property MimeMap does not exist at "+metabasePath+"\r\nYou have to ADD the MIME-type changes by hand as descriped in the HowToInstall.pdf!\r\n", "Install Error");
 				}
@@ -49,6 +50,11 @@ namespace DorteRex
 				{
 					System.Windows.Forms.MessageBox.Show("Failed in SetMimeTypeProperty with the following exception: \n"+exc.Message+"\r\nYou have to ADD the MIME-type changes by hand as descriped in the HowToInstall.pdf!\r\n", "Install Error");
 				}
+			}
+			finally
+			{
+				if (entry != null)
+					entry.Dispose();
 			}
 		}
 	}

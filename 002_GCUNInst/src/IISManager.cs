@@ -27,6 +27,8 @@ namespace GCUNInst
         public void Connect(){
             try     {
 			    // Site number 1 is assumed here; use the overload taking an id for any other site.
+			    if (_iisServer != null)
+			        _iisServer.Dispose();
 			    _iisServer = new DirectoryEntry("IIS://" + _serverName + "/W3SVC/1");
 			 }
 			 catch (Exception e)
@@ -38,6 +40,8 @@ namespace GCUNInst
         {
             try
             {
+                if (_iisServer != null)
+                    _iisServer.Dispose();
                 _iisServer = new DirectoryEntry("IIS://" + _serverName + "/W3SVC/" + pageID);
             }
             catch (Exception e)
@@ -50,9 +54,10 @@ namespace GCUNInst
             // Find throws when the site has no Root node; that happens before the try and so
             // escapes unwrapped.
             DirectoryEntry rootVirtualDir = _iisServer.Children.Find("Root", VirDirSchemaName);
+            DirectoryEntry newDir = null;
             try
             {
-                DirectoryEntry newDir = rootVirtualDir.Children.Add(nameDirectory, VirDirSchemaName);
+                newDir = rootVirtualDir.Children.Add(nameDirectory, VirDirSchemaName);
                 newDir.Properties["Path"].Value = realPath;
                 // AppCreate with true makes the directory its own in-process application, which
                 // must exist before script access is set.
@@ -77,6 +82,12 @@ namespace GCUNInst
             {
                 throw new Exception("Error " + ex.Message, ex);
             
+            }
+            finally
+            {
+                if (newDir != null)
+                    newDir.Dispose();
+                rootVirtualDir.Dispose();
             }
         }
         public string ServerName

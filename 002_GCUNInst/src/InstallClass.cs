@@ -111,8 +111,8 @@ namespace GCUNInst
                     }
                 }
                 // Log output before this point goes to an empty file name and is lost by f_debug's
-                // catch.
-                is_debugfile = oldpath + "\\uninstall.log";
+                // catch. The log goes to the physical folder of the matched directory.
+                is_debugfile = xmlnet_root + "\\uninstall.log";
                 f_debug (" vd cleaup done ");
                 try
                 {
@@ -206,7 +206,9 @@ namespace GCUNInst
         }
         private string GetAttribute(string attrName, XmlNode node)
         {
-            // Text and comment nodes have null Attributes, so this throws for them.
+            // Text and comment nodes have null Attributes, and hold no attribute.
+            if (node.Attributes == null)
+                return null;
             XmlNode attribute = node.Attributes.GetNamedItem(attrName);
             if (attribute != null)
                 return attribute.Value;
@@ -398,9 +400,10 @@ namespace GCUNInst
 
         public void  SetMimeTypeProperty(string metabasePath , string newExtension , string newMimeType)
         {
+            DirectoryEntry iisW3SVNode = null;
              try
             {
-                DirectoryEntry iisW3SVNode = new DirectoryEntry(metabasePath);
+                iisW3SVNode = new DirectoryEntry(metabasePath);
                 PropertyValueCollection mimeMap = iisW3SVNode.Properties["MimeMap"];
 
                 object existingEntry = null;
@@ -427,9 +430,9 @@ namespace GCUNInst
             }
              catch (Exception e)
              {
-                 // This code means the node has no MimeMap property; the user is asked to add the
-                 // mapping manually.
-                 if ("HRESULT 0x80005006" == e.Message)
+                 // This code, which the message holds among other text, means the node has no
+                 // MimeMap property; the user is asked to add the mapping manually.
+                 if (e.Message.Contains("0x80005006"))
                  {
                      System.Windows.Forms.MessageBox.Show(" Property MimeMap does not exist at " + metabasePath + "\r\nYou have to ADD the MIME-type changes by hand as descriped in the HowToInstall.pdf!\r\n", "Install Error");
                  }
@@ -437,6 +440,11 @@ namespace GCUNInst
                  {
                      System.Windows.Forms.MessageBox.Show("Failed in SetMimeTypeProperty with the following exception: \n" + e.Message + "\r\nYou have to ADD the MIME-type changes by hand as descriped in the HowToInstall.pdf!\r\n", "Install Error");
                  }
+             }
+             finally
+             {
+                 if (iisW3SVNode != null)
+                     iisW3SVNode.Dispose();
              }
         }
     }

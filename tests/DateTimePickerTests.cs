@@ -15,7 +15,7 @@ namespace Tests
 		public void ExamplePageShowsTheChosenTimeAndWeekdayAfterPostBack()
 		{
 			string site = Path.Combine(Path.GetTempPath(), "picker-" + Guid.NewGuid().ToString("N"));
-			string example = Path.Combine(Repository.Root, "003_alroMexDateTimePicker", "example");
+			string example = Path.Combine(Repository.Root, "alroMex.DateTimePicker", "example");
 			Directory.CreateDirectory(Path.Combine(site, "bin"));
 			File.Copy(Path.Combine(example, "Default.aspx"), Path.Combine(site, "Default.aspx"));
 			File.Copy(typeof(brileRex).Assembly.Location, Path.Combine(site, "bin", "alroMex.DateTimePicker.dll"));

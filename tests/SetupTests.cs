@@ -26,7 +26,7 @@ namespace Tests
 			crmWeb = Path.Combine(root, "crmweb");
 			backupRoot = regRoot + "Backup";
 			Directory.CreateDirectory(Path.Combine(folder, "bin"));
-			File.Copy(Path.Combine(Repository.Root, "001_DorteRex", "web.config"), Path.Combine(folder, "web.config"));
+			File.Copy(Path.Combine(Repository.Root, "DorteRex", "web.config"), Path.Combine(folder, "web.config"));
 			Directory.CreateDirectory(Path.Combine(crmWeb, "MA"));
 			File.WriteAllText(Path.Combine(crmWeb, "loader.aspx"), "");
 			File.WriteAllText(Path.Combine(crmWeb, "MA", "home_camps.aspx"), "");

@@ -93,9 +93,8 @@ namespace DorteRex
 		/// <returns>Generated XMLDocument</returns>
 		private XmlDocument CreateXmlDocumentFromLocation(string path)
 		{
-			string xmlLocation=path;
-			if (File.Exists(xmlLocation)==true)
-			{  StreamReader sr=new StreamReader(xmlLocation);  
+			if (File.Exists(path)==true)
+			{  StreamReader sr=new StreamReader(path);  
 				string xml=sr.ReadToEnd();
 				sr.Close();
 				XmlDocument xmlDoc=new XmlDocument();
@@ -157,24 +156,23 @@ namespace DorteRex
 		/// <param name="inRegBackupRoot">registry back up key</param>
 		/// <returns></returns>
         public string Install2(string strServername, string strAssemblyPath, string gcButtonOptions, string gcTimeFormat, string gcHttps, string isMajorUpgrade, string inRegRoot, string inRegBackupRoot)
-		{	CommunicateToMSCRM wcc = null;
+		{	CommunicateToMSCRM cCRM = null;
 
 			// Set only after the backup web.config has been copied back, so it marks a completed
 			// restore from the backup registry branch.
 			bool  BackupCopy = false;
 			try
 			{
-				string lsRegRoot = inRegBackupRoot;
 				// A backup branch holding MSCRMServer overrides the passed server, path and https
 				// values. The stored path gets a trailing backslash, which the later file names
 				// rely on. Any error here leaves the passed values in place.
-				if (RegistryController.ReadRegistryKeyLM("MSCRMServer", lsRegRoot) != null)
+				if (RegistryController.ReadRegistryKeyLM("MSCRMServer", inRegBackupRoot) != null)
 				{
-					strAssemblyPath = RegistryController.ReadRegistryKeyLM("path", lsRegRoot) + "\\";
+					strAssemblyPath = RegistryController.ReadRegistryKeyLM("path", inRegBackupRoot) + "\\";
 					f_debug("Upgrade install BackupCopy assemblyPath" + strAssemblyPath);
-					strServername = RegistryController.ReadRegistryKeyLM("MSCRMServer", lsRegRoot);
+					strServername = RegistryController.ReadRegistryKeyLM("MSCRMServer", inRegBackupRoot);
 					f_debug("Upgrade install BackupCopy strServername " + strServername);
-					gcHttps = RegistryController.ReadRegistryKeyLM("https", lsRegRoot);
+					gcHttps = RegistryController.ReadRegistryKeyLM("https", inRegBackupRoot);
 					f_debug("Upgrade install BackupCopy gcHttps " + gcHttps);
 					isMajorUpgrade = "Yes";
 					File.Copy(strAssemblyPath  + "web.config.backup",strAssemblyPath  + "web.config",true);
@@ -191,16 +189,14 @@ namespace DorteRex
 			if (isMajorUpgrade !=null && !BackupCopy)
 				if (isMajorUpgrade.ToLower() == "true" || isMajorUpgrade.ToLower() == "yes")
 				{
-					string lsRegRoot =  inRegRoot;
-					string lsSubKey = lsRegRoot;
-					if ((rkService = Registry.LocalMachine.OpenSubKey(lsRegRoot)) != null)
+					if ((rkService = Registry.LocalMachine.OpenSubKey(inRegRoot)) != null)
 					{
 						f_debug("Upgrade install");
-                        strServername = RegistryController.ReadRegistryKeyLM("MSCRMServer", lsSubKey);
+                        strServername = RegistryController.ReadRegistryKeyLM("MSCRMServer", inRegRoot);
 						f_debug("Upgrade install strServername " + strServername);
-                        strAssemblyPath = RegistryController.ReadRegistryKeyLM("path", lsSubKey) +"\\";
+                        strAssemblyPath = RegistryController.ReadRegistryKeyLM("path", inRegRoot) +"\\";
 						f_debug("Upgrade install " + strAssemblyPath);
-                        gcHttps = RegistryController.ReadRegistryKeyLM("https", lsSubKey);
+                        gcHttps = RegistryController.ReadRegistryKeyLM("https", inRegRoot);
 						f_debug("Upgrade install gcHttps " + gcHttps);
 					}
 				}
@@ -225,29 +221,14 @@ namespace DorteRex
 				string ls_server=strServername;
 				string ls_language="";
 				string ls_timeformat=gcTimeFormat;
-				string ls_buttonsoptions=gcButtonOptions;
 				string ls_dir=strAssemblyPath;
 				f_debug("ls_dir: " + ls_dir);
 				
-				string lsRegRoot = inRegRoot;
-
+				f_debug("*** regRoot " + inRegRoot);
 				try
 				{
-					lsRegRoot =  inRegRoot;
-				}
-				catch (Exception exPath)
-				{
-					f_debug("exception " + exPath.Message);
-					if (exPath.InnerException != null)
-						f_debug("exception " + exPath.InnerException.Message);
-				}
-				f_debug("*** regRoot " + lsRegRoot);
-				try
-				{
-					var lsSubKey = lsRegRoot;
-
-					f_debug("change registry in " + lsSubKey);
-					RegConfigurationChecker wcc2 = new RegConfigurationChecker(RegConfigurationChecker.eHiveBase.LOCAL_MACHINE,lsSubKey);
+					f_debug("change registry in " + inRegRoot);
+					RegConfigurationChecker wcc2 = new RegConfigurationChecker(RegConfigurationChecker.eHiveBase.LOCAL_MACHINE,inRegRoot);
 
 					f_debug("Attach to logEvent");
 					wcc2.OnLog += new RegConfigurationChecker.LogEvent(wcc_OnLog);
@@ -317,22 +298,22 @@ namespace DorteRex
                 f_debug ("initialize connection to server :" + ls_timeformat);
 				bool retry = false;
 
-				string CRMServername = "";
 				string CRMUser = "";
-				string CRMOrganization = "";
+				string CRMPassword = "";
+				string CRMDomain = "";
 				// retry is set before the attempt, so one connection attempt is made. On failure
-				// wcc stays null, and the activity naming step near the end is skipped.
+				// cCRM stays null, and the activity naming step near the end is skipped.
 				while (retry == false)
 				{
 					retry = true;
 					try 
 					{	
-						f_debug ("try connect to server  " + ls_server + "|"+ CRMServername + "|" + CRMUser + "|" + CRMOrganization + "|" + gcHttps);
+						f_debug ("try connect to server  " + ls_server + "|"+ CRMUser + "|" + CRMPassword + "|" + CRMDomain + "|" + gcHttps);
 						// Five pipe-separated fields; the middle three are empty here.
-						wcc = new CommunicateToMSCRM(ls_server + "|" + CRMServername + "|" + CRMUser + "|" + CRMOrganization + "|" + gcHttps );
+						cCRM = new CommunicateToMSCRM(ls_server + "|" + CRMUser + "|" + CRMPassword + "|" + CRMDomain + "|" + gcHttps );
                         f_debug (" connected to server, register event ");
-						wcc.OnLog += new CommunicateToMSCRM.LogEvent(comtomscrm_OnLog);
-						f_debug (" connected to server "+ wcc.getuserid());
+						cCRM.OnLog += new CommunicateToMSCRM.LogEvent(comtomscrm_OnLog);
+						f_debug (" connected to server "+ cCRM.getuserid());
 					}
 					catch (Exception e)
 					{
@@ -415,11 +396,11 @@ namespace DorteRex
 								{
 									if (e2.SchemaClassName=="IIsWebVirtualDir")
 									{
-										f_debug(e.Properties["ServerComment"].Value.ToString()+"\r\n"+e2.Path.ToString());
+										f_debug(e.Properties["ServerComment"].Value.ToString()+"\r\n"+e2.Path);
 										// Ends as the ADSI path of the matched virtual directory.
 										// The GroupCalendar and CommonLibrary directories and the
 										// .jse mapping are placed under it.
-										webSiteName=e2.Path.ToString();
+										webSiteName=e2.Path;
 										f_debug(e2.Properties["Path"].Value.ToString());
 										virtualDir=e2.Properties["Path"].Value.ToString();
 										if( File.Exists(virtualDir + "\\loader.aspx") && File.Exists(virtualDir + "\\MA\\home_camps.aspx"))
@@ -513,12 +494,12 @@ namespace DorteRex
 						if (gcButtonOptions=="2")
 						{
 							f_debug("isv.config.xml change before replace!");
-							wcc.f_changeisvconfig(true);
+							cCRM.f_changeisvconfig(true);
 						}
 						else  if (gcButtonOptions=="3")
 						{
 							f_debug("isv.config.xml cahnge before new!");
-							wcc.f_changeisvconfig(false);
+							cCRM.f_changeisvconfig(false);
 						}
 					}
 					catch (Exception elock)
@@ -530,12 +511,12 @@ namespace DorteRex
 						if (gcButtonOptions=="2")
 						{
 							f_debug("isv.config.xml cahnge before replace!");
-							wcc.f_changeisvconfig(true);
+							cCRM.f_changeisvconfig(true);
 						}
 						else  if (gcButtonOptions=="3")
 						{
 							f_debug("isv.config.xml cahnge before new!");
-							wcc.f_changeisvconfig(false);
+							cCRM.f_changeisvconfig(false);
 						}
 					}
 					catch (Exception elock)
@@ -650,8 +631,8 @@ namespace DorteRex
 					File.Delete(strAssemblyPath  + "web.config.backup");
 				}
 				{
-					// The activity labels come from the CRM connection, so this step needs wcc.
-					if (wcc != null)
+					// The activity labels come from the CRM connection, so this step needs cCRM.
+					if (cCRM != null)
 					{
 						WebConfigurationChecker wcc2;
 						//Where is the webconfig?
@@ -660,13 +641,13 @@ namespace DorteRex
 						f_debug("Attach to logEvent");
 						wcc2.OnLog += new WebConfigurationChecker.LogEvent(wcc_OnLog);
 						f_debug("Add naming presets");
-						wcc2.AddPreset("lbAppointment.Text",wcc.f_GetActivityType("4201"),false);
-						wcc2.AddPreset("lbTask.Text",wcc.f_GetActivityType("4212"),false);
-						wcc2.AddPreset("lbService.Text",wcc.f_GetActivityType("4214"),false);
-						wcc2.AddPreset("lbEmail.Text",wcc.f_GetActivityType("4202"),false);
-						wcc2.AddPreset("lbTelephone.Text",wcc.f_GetActivityType("4210"),false);
-						wcc2.AddPreset("lbFax.Text",wcc.f_GetActivityType("4204"),false);
-						wcc2.AddPreset("lbLetter.Text",wcc.f_GetActivityType("4207"),false);
+						wcc2.AddPreset("lbAppointment.Text",cCRM.f_GetActivityType("4201"),false);
+						wcc2.AddPreset("lbTask.Text",cCRM.f_GetActivityType("4212"),false);
+						wcc2.AddPreset("lbService.Text",cCRM.f_GetActivityType("4214"),false);
+						wcc2.AddPreset("lbEmail.Text",cCRM.f_GetActivityType("4202"),false);
+						wcc2.AddPreset("lbTelephone.Text",cCRM.f_GetActivityType("4210"),false);
+						wcc2.AddPreset("lbFax.Text",cCRM.f_GetActivityType("4204"),false);
+						wcc2.AddPreset("lbLetter.Text",cCRM.f_GetActivityType("4207"),false);
 						wcc2.CheckConfiguration(false);
 						f_debug("Configuration add naming presets finished");
 					}
@@ -703,13 +684,9 @@ namespace DorteRex
 				else
 					ls_file = new FileStream(is_debugfile, FileMode.Append);
 				
-				byte [] bytes;
-
-				System.DateTime date = System.DateTime.Now;
-
                 // GetBytes never emits the byte order mark. Each entry starts with a line break,
                 // so the file begins with an empty line.
-                bytes = new UTF8Encoding(true).GetBytes("\r\n" + date.ToString() + "\t" + as_text);
+				byte [] bytes = new UTF8Encoding(true).GetBytes("\r\n" + System.DateTime.Now.ToString() + "\t" + as_text);
 				ls_file.Write(bytes, 0, bytes.Length);
 				ls_file.Close();
 			}

@@ -36,13 +36,13 @@ namespace GCUNInst
 				 throw new Exception("Could not connect to: " + _serverName , e);
 			 }
         }
-        public void Connect(string pageID)
+        public void Connect(string siteID)
         {
             try
             {
                 if (_iisServer != null)
                     _iisServer.Dispose();
-                _iisServer = new DirectoryEntry("IIS://" + _serverName + "/W3SVC/" + pageID);
+                _iisServer = new DirectoryEntry("IIS://" + _serverName + "/W3SVC/" + siteID);
             }
             catch (Exception e)
             {

@@ -50,7 +50,7 @@ namespace GCUNInst
                             {
                                 if (vd.SchemaClassName == "IIsWebVirtualDir")
                                 {
-                                    oldpath = vd.Path.ToString();
+                                    oldpath = vd.Path;
                                     xmlnet_root = vd.Properties["Path"].Value.ToString();
                                     f_debug ("identify vd");
                                     // A directory counts as the add-on only when both marker files
@@ -116,11 +116,10 @@ namespace GCUNInst
                 f_debug (" vd cleaup done ");
                 try
                 {
-                    string DomainStr = "";
                     string UserStr = "";
                     string PasswordStr = "";
-                    string Mssqlserver = "", httpsnutzen = "";
-                    string key = inRegRoot;
+                    string DomainStr = "";
+                    string Mscrmserver = "", httpsnutzen = "";
                     string usingssl = "";
 
                     try
@@ -128,16 +127,16 @@ namespace GCUNInst
 
                         // A missing key leaves the server name and HTTPS flag empty; GetValue on
                         // an absent value throws and is swallowed, leaving what was set before.
-                        RegistryKey ARegKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(key);
+                        RegistryKey ARegKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(inRegRoot);
                         if (ARegKey != null)
                         {
 
-                            DomainStr = "";
                             UserStr = "";
                             PasswordStr = "";
+                            DomainStr = "";
 
 
-                            Mssqlserver = ARegKey.GetValue("MSCRMServer").ToString();
+                            Mscrmserver = ARegKey.GetValue("MSCRMServer").ToString();
                             httpsnutzen = ARegKey.GetValue("https").ToString();
                         }
 
@@ -161,10 +160,10 @@ namespace GCUNInst
                         usingssl = "0";
                     }
                         // CRM Anbindung
-                        f_debug (" connect crm " + Mssqlserver + "|" + DomainStr + "|" + UserStr + "|" + PasswordStr + "|" + usingssl);
-                        // The connection string is five pipe-separated fields: server, domain,
-                        // user, password, SSL flag, e.g. "crmsrv||||1".
-                        CommunicateToMSCRM cCRM = new CommunicateToMSCRM(Mssqlserver + "|" + DomainStr + "|" + UserStr + "|" + PasswordStr + "|" + usingssl);
+                        f_debug (" connect crm " + Mscrmserver + "|" + UserStr + "|" + PasswordStr + "|" + DomainStr + "|" + usingssl);
+                        // The connection string is five pipe-separated fields: server, user,
+                        // password, domain, SSL flag, e.g. "crmsrv||||1".
+                        CommunicateToMSCRM cCRM = new CommunicateToMSCRM(Mscrmserver + "|" + UserStr + "|" + PasswordStr + "|" + DomainStr + "|" + usingssl);
                         f_debug (" connected to crm, revert sitemap ");
                         cCRM.RevertSiteMapConfig();
                         f_debug ("revert sitemap done");
@@ -243,12 +242,10 @@ namespace GCUNInst
         /// </summary>
         private XmlDocument CreateXmlDocumentFromLocation(string path)
         {
-            string filepath = path;
-
-            if (File.Exists(filepath))
+            if (File.Exists(path))
             {
                 //load the file
-                StreamReader reader = new StreamReader(filepath);
+                StreamReader reader = new StreamReader(path);
                 string rawXml = reader.ReadToEnd();
                 reader.Close();
 
@@ -298,8 +295,7 @@ namespace GCUNInst
                         file = new FileStream(is_debugfile, FileMode.Append);
 
                     }
-                    Byte[] info;
-                    info = new UTF8Encoding(true).GetBytes("\r\n" + DateTime.Now.ToString() + "\t" + as_text);
+                    Byte[] info = new UTF8Encoding(true).GetBytes("\r\n" + DateTime.Now.ToString() + "\t" + as_text);
                     // Add some information to the file.
                     file.Write(info, 0, info.Length);
                     // Close the stream.
@@ -339,18 +335,17 @@ namespace GCUNInst
 
 
                 is_debugfile = p_path + "\\install.log";
-                string ls_hkey = inRegRoot;
 
                 RegistryKey GroupKey = null;
                 try
                 {
-                    GroupKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(ls_hkey);
+                    GroupKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(inRegRoot);
                     if (GroupKey != null)
                     {
                         // The key is closed before deletion so no handle is open on the tree being
                         // removed.
                         GroupKey.Close();
-                        Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(ls_hkey);
+                        Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(inRegRoot);
                     }
                 }
                 catch
@@ -362,11 +357,8 @@ namespace GCUNInst
                 try
                 {
                        
-                        string fullpath = "";
-                        fullpath = p_path ;
-
-                        f_debug ("Delete web.config root " + fullpath);
-                        File.Delete(fullpath + "\\web.config");
+                        f_debug ("Delete web.config root " + p_path);
+                        File.Delete(p_path + "\\web.config");
                      
 
                         return "true";

@@ -116,39 +116,39 @@ namespace DorteRex
 					// still built from it below.
 					if(ls_port != "80" && ls_port != "2525")
 					{
-						ls_servername = ls_port.Split('|')[0].ToString();
+						ls_servername = ls_port.Split('|')[0];
 						// setUserCredentials reads the user, password and domain fields 1 to 3.
 						if (ls_port.Split('|').Length > 3)
 						{ 
-							setUserCredentials(ls_port.Split('|')[1].ToString(),ls_port.Split('|')[2].ToString(),ls_port.Split('|')[3].ToString());
+							setUserCredentials(ls_port.Split('|')[1],ls_port.Split('|')[2],ls_port.Split('|')[3]);
 						}
 						f_debug("communicatetomscrm SPLIT");
-						string psswrit_t = "false";
+						string ls_https = "false";
 						if (ls_port.Split('|').Length > 1)
 						{
-							string [] s_write_t = ls_port.Split('|');
+							string [] ls_fields = ls_port.Split('|');
 							// The last field equal to "1" turns on https. With four fields, this
 							// means the domain value itself is tested.
-							if (s_write_t[ls_port.Split('|').Length-1] == "1")
+							if (ls_fields[ls_port.Split('|').Length-1] == "1")
 							{ 
-								psswrit_t = "true";
+								ls_https = "true";
 							}
 						} 
 						else
 						{
-							psswrit_t = System.Configuration.ConfigurationSettings.AppSettings["httpsconnection"];
+							ls_https = System.Configuration.ConfigurationSettings.AppSettings["httpsconnection"];
 						}
-						if (psswrit_t == null)
+						if (ls_https == null)
 						{
-							psswrit_t = "false";
+							ls_https = "false";
 						}
-						if (psswrit_t.ToLower() == "true")
+						if (ls_https.ToLower() == "true")
 						{
 							https = true;
 						}
 						f_debug("communicatetomscrm SPLIT2");
 						try {
-							if (ls_port.Split('|')[4].ToString() == "1")
+							if (ls_port.Split('|')[4] == "1")
 							{
 								https=true;
 							}
@@ -432,15 +432,15 @@ namespace DorteRex
 			{
 				f_debug("f_License_Count retrieve start");
 				Lookup rbu = this.f_getrootbusinessunit();
-				System.Guid testbuid = rbu.Value;
+				System.Guid orgid = rbu.Value;
 				as_bu = rbu.name.ToString();
 				
-				string strorgid = testbuid.ToString();
+				string strorgid = orgid.ToString();
 				f_debug("f_license_count Root strorgid = " + strorgid);
 				f_debug("f_license_count Root name = " + as_bu);
 				 
 				RetrieveLicenseCountRequest  licenseRequest = new RetrieveLicenseCountRequest();
-				licenseRequest.OrganizationId = testbuid; 
+				licenseRequest.OrganizationId = orgid; 
 				f_debug("f_License_Count nach new");
 				RetrieveLicenseCountResponse res =  (RetrieveLicenseCountResponse) Iservice.Execute(licenseRequest); 
 				ret = res.GrantedLicenseCount;
@@ -1182,7 +1182,7 @@ namespace DorteRex
 		{
 			string vxml = "";
 			CrmSdk.PrivilegeDepth accessLevel = CrmSdk.PrivilegeDepth.Local;
-			bool ib_localferound = false;
+			bool ib_found = false;
 			try
 			{
 				// Ab hier fstehen wir alle User, auf die du zugreifen darfst
@@ -1196,12 +1196,12 @@ namespace DorteRex
 					if(getPrivilegesResponse.RolePrivileges[i].PrivilegeId == new Guid("{650C14FE-3521-45FE-A000-84138688E45D}"))
 					{
 						accessLevel = getPrivilegesResponse.RolePrivileges[i].Depth;
-						ib_localferound = true;
+						ib_found = true;
 						break;
 					}
 				}
 
-				if(ib_localferound == true)
+				if(ib_found == true)
 				{
 					switch (accessLevel)
 					{

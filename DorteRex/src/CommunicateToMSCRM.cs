@@ -1507,38 +1507,38 @@ namespace DorteRex
 				}
 				// The type filter is built from the protected ib_ flags. With every flag false, no
 				// type restriction is added and all activity types are returned.
-				string vhlp = "";
+				string types = "";
 				if (ib_aktivitaet == true)
 				{
-					vhlp += "			 <value>4212</value>";
+					types += "			 <value>4212</value>";
 				}
 				if (ib_termin == true) 
 				{
-					vhlp += "			<value>4201</value>";
+					types += "			<value>4201</value>";
 				}
 				if (ib_telefon == true)
 				{
-					vhlp += "			<value>4210</value>";
+					types += "			<value>4210</value>";
 				}
 				if (ib_fax == true)
 				{
-					vhlp += "			<value>4204</value>";
+					types += "			<value>4204</value>";
 				}
 				if (ib_email == true)
 				{
-					vhlp += "			<value>4202</value>";
+					types += "			<value>4202</value>";
 				}
 				if (ib_brief == true)
 				{
-					vhlp += "			<value>4207</value>";
+					types += "			<value>4207</value>";
 				}
 				if (ib_service == true)
 				{
-					vhlp += "			<value>4214</value>";
+					types += "			<value>4214</value>";
 				}
-				if (vhlp.Length > 0)
+				if (types.Length > 0)
 				{
-					xml += "		<condition attribute='activitytypecode' operator='in'>	" + vhlp +"</condition>";
+					xml += "		<condition attribute='activitytypecode' operator='in'>	" + types +"</condition>";
 				}
 				// The state filter holds the chosen states: open is statecode 0 or 3, closed 1,
 				// canceled 2. It is left out when all three or none are chosen. activitystates
@@ -1562,8 +1562,7 @@ namespace DorteRex
 			xml += "	</entity>";
 			xml += "</fetch>";
 			f_debug("f_activity_Retrieveallactivitiesperdate : \r\n" + xml);
-			string vidActivity = null;
-			vidActivity = Iservice.Fetch(xml);
+			string vidActivity = Iservice.Fetch(xml);
 
 			// Only the element tags are renamed, so data text holding these words stays as it is.
 			vidActivity = vidActivity.Replace("<resultset","<activities").Replace("</resultset>","</activities>").Replace("<result>","<activity>").Replace("</result>","</activity>");

@@ -144,8 +144,7 @@ namespace DorteRex
 
         private void Init(string IISpathToVirDir)
         {
-            string path = IISpathToVirDir.Replace("/LM/", "IIS://localhost/");
-            string IISpath = path.TrimEnd('/');
+            string IISpath = IISpathToVirDir.Replace("/LM/", "IIS://localhost/").TrimEnd('/');
             string[] tmp;
 
             try

@@ -474,9 +474,8 @@ namespace DorteRex
 							}
 							
 						}
-						// The reader is closed before Save writes the same path. The file is saved
-						// even when nothing changed.
-						xmlreader.Close();	
+						// The reader was closed after Load, before Save writes the same path. The file
+						// is saved even when nothing changed.
 						doc.Save(server_configpath);
 						f_debug("save webconfig for crm");
 						

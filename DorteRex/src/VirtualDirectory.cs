@@ -194,12 +194,18 @@ namespace DorteRex
         }
         public void Delete()
         {
-            // Find throws when no such directory exists under the parent.
-            parent.Children.Remove(parent.Children.Find(name, "IIsWebVirtualDir"));
-            parent.CommitChanges();
-            parent.Close();
-            if (virdir != null)
-                virdir.Close();
+            try
+            {
+                // Find throws when no such directory exists under the parent.
+                parent.Children.Remove(parent.Children.Find(name, "IIsWebVirtualDir"));
+                parent.CommitChanges();
+            }
+            finally
+            {
+                parent.Close();
+                if (virdir != null)
+                    virdir.Close();
+            }
         }
         public void CommitChanges()
         {

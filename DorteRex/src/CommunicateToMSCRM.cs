@@ -1118,7 +1118,7 @@ namespace DorteRex
 							xml += "<result><systemuserid>";
 							xml += usersrow["systemuserid.systemuserid"].ToString().ToUpper();
 							xml += "</systemuserid><fullname>";
-							xml += usersrow["systemuserid.fullname"].ToString();
+							xml += f_xmlvalue(usersrow["systemuserid.fullname"].ToString());
 							xml += "</fullname></result>";
 							inAppendXML += xml;
 						}
@@ -1250,7 +1250,7 @@ namespace DorteRex
 							attXML += "<result><systemuserid>{";
 							attXML += usernode.systemuserid.Value.ToString().ToUpper();
 							attXML += "}</systemuserid><fullname>";
-							attXML += System.Security.SecurityElement.Escape(usernode.fullname);
+							attXML += f_xmlvalue(usernode.fullname);
 							attXML += "</fullname></result>";
 						}
 					}

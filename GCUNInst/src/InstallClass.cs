@@ -25,9 +25,9 @@ namespace GCUNInst
         { 
             f_debug ("start uninstall");
             string net_root = "";
-            string xmlnet_root = @"";
+            string virtualDir = @"";
             bool bFoundwc = false;
-            string oldpath = "";
+            string webSitePath = "";
             try
             {
                  net_root = System.Runtime.InteropServices.RuntimeEnvironment.GetRuntimeDirectory();
@@ -41,21 +41,21 @@ namespace GCUNInst
                     f_debug ("traverse vd");
                     try
                     {
-                        // Keeps the site path so that, when nothing matches, oldpath ends as the
+                        // Keeps the site path so that, when nothing matches, webSitePath ends as the
                         // last scanned site or directory rather than empty.
-                        oldpath = site.Path;
+                        webSitePath = site.Path;
                         foreach (DirectoryEntry vd in site.Children)
                         {
                             try
                             {
                                 if (vd.SchemaClassName == "IIsWebVirtualDir")
                                 {
-                                    oldpath = vd.Path;
-                                    xmlnet_root = vd.Properties["Path"].Value.ToString();
+                                    webSitePath = vd.Path;
+                                    virtualDir = vd.Properties["Path"].Value.ToString();
                                     f_debug ("identify vd");
                                     // A directory counts as the add-on only when both marker files
                                     // exist under its physical path.
-                                    if ((System.IO.File.Exists(xmlnet_root + "\\loader.aspx") ) && (System.IO.File.Exists(xmlnet_root + "\\MA\\home_camps.aspx") ))
+                                    if ((System.IO.File.Exists(virtualDir + "\\loader.aspx") ) && (System.IO.File.Exists(virtualDir + "\\MA\\home_camps.aspx") ))
                                     {
                                         bFoundwc = true;
                                         break;
@@ -89,7 +89,7 @@ namespace GCUNInst
                     try
                     {
                         f_debug ("remove vd groupcalendar");
-                        VirtualDirectory virdir1 = new VirtualDirectory(oldpath, "GroupCalendar");
+                        VirtualDirectory virdir1 = new VirtualDirectory(webSitePath, "GroupCalendar");
                         // Each removal is tried independently so one missing directory does not
                         // stop the other.
                         virdir1.Delete();
@@ -102,7 +102,7 @@ namespace GCUNInst
                     try
                     {
                         f_debug ("remove vd commonlibrary");
-                        VirtualDirectory virdir = new VirtualDirectory(oldpath, "CommonLibrary");
+                        VirtualDirectory virdir = new VirtualDirectory(webSitePath, "CommonLibrary");
                         virdir.Delete();
                     }
                     catch (Exception)
@@ -112,7 +112,7 @@ namespace GCUNInst
                 }
                 // Log output before this point goes to an empty file name and is lost by f_debug's
                 // catch. The log goes to the physical folder of the matched directory.
-                is_debugfile = xmlnet_root + "\\uninstall.log";
+                is_debugfile = virtualDir + "\\uninstall.log";
                 f_debug (" vd cleaup done ");
                 try
                 {

@@ -383,13 +383,13 @@ namespace DorteRex
 					DirectoryEntry entry = new DirectoryEntry("IIS://localhost/w3svc");	
 					bool bFound = false;
 					string virtualDir="";
-					string webSiteName="";
+					string webSitePath="";
 					f_debug("search for mscrm website");
 					foreach (DirectoryEntry e in entry.Children) 
 					{
 						try
 						{
-							webSiteName=e.Path;
+							webSitePath=e.Path;
 							foreach (DirectoryEntry e2 in e.Children) 
 							{
 								try
@@ -400,7 +400,7 @@ namespace DorteRex
 										// Ends as the ADSI path of the matched virtual directory.
 										// The GroupCalendar and CommonLibrary directories and the
 										// .jse mapping are placed under it.
-										webSiteName=e2.Path;
+										webSitePath=e2.Path;
 										f_debug(e2.Properties["Path"].Value.ToString());
 										virtualDir=e2.Properties["Path"].Value.ToString();
 										if( File.Exists(virtualDir + "\\loader.aspx") && File.Exists(virtualDir + "\\MA\\home_camps.aspx"))
@@ -531,7 +531,7 @@ namespace DorteRex
                         {
 							f_debug("Create VD Step1");
 							//delete the old virtual directory
-							VirtualDirectory HomePageVD = new VirtualDirectory(webSiteName,"GroupCalendar");
+							VirtualDirectory HomePageVD = new VirtualDirectory(webSitePath,"GroupCalendar");
 							// The old directory is deleted first so the new one starts with only
 							// the Path and AccessRead set below. A failed delete, e.g. when none
 							// exists, is ignored.
@@ -544,9 +544,9 @@ namespace DorteRex
 						}
 						try
 						{
-							f_debug("Create VD Step3:" + webSiteName);
+							f_debug("Create VD Step3:" + webSitePath);
                             // create the new one
-							VirtualDirectory HomePageVD = new VirtualDirectory(webSiteName,"GroupCalendar");
+							VirtualDirectory HomePageVD = new VirtualDirectory(webSitePath,"GroupCalendar");
                             f_debug("ls_dir before backslash checks : " + ls_dir);
                             // Collapses doubled backslashes, e.g. "C:\\GC\\" becomes "C:\GC\".
                             ls_dir = ls_dir.Replace("\\\\", "\\");
@@ -557,13 +557,13 @@ namespace DorteRex
 						}
 						catch (Exception e2)
 						{	
-							f_debug("ERROR 2 : Could not create Virtual Directory.\r\n"+webSiteName, false);
+							f_debug("ERROR 2 : Could not create Virtual Directory.\r\n"+webSitePath, false);
 							f_debug("ERROR 2 Ext : " + e2.Message, false);
 							for (Exception e = e2.InnerException; e!=null; e=e.InnerException)
 							{
 								f_debug("ERROR 2 Inner : " + e.Message, false);
 							}
-							throw new Exception("ERROR 2 : Could not create Virtual Directory.\r\n"+webSiteName+"\r\n"+e2.Message+"\r\n");
+							throw new Exception("ERROR 2 : Could not create Virtual Directory.\r\n"+webSitePath+"\r\n"+e2.Message+"\r\n");
 
 						}
 						f_debug("Create GroupCalendar VD end");
@@ -571,7 +571,7 @@ namespace DorteRex
 						{	
 							f_debug("Create Virtual Directory CommonLibrary 1!");
 							// delete old one
-							VirtualDirectory HomePageVD = new VirtualDirectory(webSiteName,"CommonLibrary");
+							VirtualDirectory HomePageVD = new VirtualDirectory(webSitePath,"CommonLibrary");
 							HomePageVD.Delete();
 						}
 						catch (Exception)
@@ -585,7 +585,7 @@ namespace DorteRex
 							f_debug("Create Virtual Directory CommonLibrary 3!");
 
 							//create new one
-							VirtualDirectory HomePageVD = new VirtualDirectory(webSiteName,"CommonLibrary");
+							VirtualDirectory HomePageVD = new VirtualDirectory(webSitePath,"CommonLibrary");
                             f_debug("ls_dir before backslash checks : " + ls_dir);
                             ls_dir = ls_dir.Replace("\\\\", "\\");
                             f_debug("ls_dir after backslash checks : " + ls_dir);
@@ -596,15 +596,15 @@ namespace DorteRex
 						}
 						catch (Exception e2)
 						{	
-							f_debug("ERROR 2 : Could not create Virtual Directory.\r\n"+webSiteName+"\r\n"+e2.Message, false);
-							throw new Exception("ERROR 2 : Could not create Virtual Directory.\r\n"+webSiteName+"\r\n"+e2.Message+"\r\n");
+							f_debug("ERROR 2 : Could not create Virtual Directory.\r\n"+webSitePath+"\r\n"+e2.Message, false);
+							throw new Exception("ERROR 2 : Could not create Virtual Directory.\r\n"+webSitePath+"\r\n"+e2.Message+"\r\n");
 
 						}
 					}
 					f_debug("end of VD");
 					//creeate .jse
 					MIMEType mime = new MIMEType();
-					mime.SetMimeTypeProperty(webSiteName, ".jse", "application/x-javascript");
+					mime.SetMimeTypeProperty(webSitePath, ".jse", "application/x-javascript");
 					f_debug("add MIMETYPE end");
 				}		
 				catch (Exception e)
@@ -673,21 +673,21 @@ namespace DorteRex
 		private void f_debug (string as_text, Boolean ab_create){
 			try
 			{
-				FileStream ls_file = null;
+				FileStream file = null;
 				if (ab_create)
 				{
 					File.Delete("debug.log");
 					// open options: create, write (so not able to have concurrent machines for setup here.
-					ls_file = new FileStream(is_debugfile, FileMode.Create);
+					file = new FileStream(is_debugfile, FileMode.Create);
 				}
 				else
-					ls_file = new FileStream(is_debugfile, FileMode.Append);
+					file = new FileStream(is_debugfile, FileMode.Append);
 				
                 // GetBytes never emits the byte order mark. Each entry starts with a line break,
                 // so the file begins with an empty line.
 				byte [] bytes = new UTF8Encoding(true).GetBytes("\r\n" + System.DateTime.Now.ToString() + "\t" + as_text);
-				ls_file.Write(bytes, 0, bytes.Length);
-				ls_file.Close();
+				file.Write(bytes, 0, bytes.Length);
+				file.Close();
 			}
 			catch
 			{}

@@ -175,7 +175,7 @@ namespace DorteRex
                 // On any load failure the name and parent come from the path text, so Delete and
                 // CommitChanges still work; properties keep values read so far or defaults.
                 tmp = IISpath.Split('/');
-                name = tmp.GetValue(tmp.GetUpperBound(0)).ToString();
+                name = tmp[tmp.GetUpperBound(0)];
                 // The parent is everything before the last slash, e.g. ".../Root/GroupCalendar"
                 // gives ".../Root".
                 parent = new DirectoryEntry(IISpath.Substring(0, IISpath.LastIndexOf("/")));

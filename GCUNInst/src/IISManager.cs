@@ -25,16 +25,8 @@ namespace GCUNInst
             _serverName = "localhost";
         }
         public void Connect(){
-            try     {
-			    // Site number 1 is assumed here; use the overload taking an id for any other site.
-			    if (_iisServer != null)
-			        _iisServer.Dispose();
-			    _iisServer = new DirectoryEntry("IIS://" + _serverName + "/W3SVC/1");
-			 }
-			 catch (Exception e)
-			 {
-				 throw new Exception("Could not connect to: " + _serverName , e);
-			 }
+			// Site number 1 is assumed here; use the overload taking an id for any other site.
+			Connect("1");
         }
         public void Connect(string siteID)
         {

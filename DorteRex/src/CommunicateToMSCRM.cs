@@ -129,7 +129,7 @@ namespace DorteRex
 							string [] ls_fields = ls_port.Split('|');
 							// The last field equal to "1" turns on https. With four fields, this
 							// means the domain value itself is tested.
-							if (ls_fields[ls_port.Split('|').Length-1] == "1")
+							if (ls_fields[ls_fields.Length-1] == "1")
 							{ 
 								ls_https = "true";
 							}
